@@ -72,6 +72,13 @@ public static class Host
         music.AddComponent<AudioManager>().audioManager = music.GetComponent<AudioSource>();
     }
 
+    /// <summary>The star, portrait, class icon, greeting and name of a result panel.</summary>
+    static (Image, Image, Image, Text, Text) MakeResultPanel(string prefix, GameObject panel)
+    {
+        return (MakeImage(prefix + "Star", panel), MakeImage(prefix + "OperatorPic", panel), MakeImage(prefix + "RoleIcon", panel),
+            MakeText(prefix + "VoiceText", panel), MakeText(prefix + "OperatorName", panel));
+    }
+
     static void BuildTitle()
     {
         panels.Clear();
@@ -98,11 +105,7 @@ public static class Host
         gachaDraw.numOf4 = MakeText("NumOf4");
         gachaDraw.numOf3 = MakeText("NumOf3");
         gachaDraw.resultBg = Make("ResultBg", null, false);
-        gachaDraw.star = MakeImage("Star", gachaDraw.resultBg);
-        gachaDraw.operatorPic = MakeImage("OperatorPic", gachaDraw.resultBg);
-        gachaDraw.roleIcon = MakeImage("RoleIcon", gachaDraw.resultBg);
-        gachaDraw.voiceText = MakeText("VoiceText", gachaDraw.resultBg);
-        gachaDraw.operatorName = MakeText("OperatorName", gachaDraw.resultBg);
+        (gachaDraw.star, gachaDraw.operatorPic, gachaDraw.roleIcon, gachaDraw.voiceText, gachaDraw.operatorName) = MakeResultPanel("", gachaDraw.resultBg);
 
         GameObject ui = Make("TenDrawUI", null, false);
         drawTenButton = Make("TenDrawButton").AddComponent<DrawTen_Button>();
@@ -126,11 +129,7 @@ public static class Host
         tenDraw.star = MakeImage("StarScreenStar", tenDraw.any);
         tenDraw.audio_ShowRes = MakeSound("RevealSound", "Scene/Reveal", ui);
         tenDraw.resultBG = Make("TenResultBg", ui, false);
-        tenDraw.operatorStar = MakeImage("TenOperatorStar", tenDraw.resultBG);
-        tenDraw.operatorPic = MakeImage("TenOperatorPic", tenDraw.resultBG);
-        tenDraw.roleIcon = MakeImage("TenRoleIcon", tenDraw.resultBG);
-        tenDraw.voiceText = MakeText("TenVoiceText", tenDraw.resultBG);
-        tenDraw.operatorName = MakeText("TenOperatorName", tenDraw.resultBG);
+        (tenDraw.operatorStar, tenDraw.operatorPic, tenDraw.roleIcon, tenDraw.voiceText, tenDraw.operatorName) = MakeResultPanel("Ten", tenDraw.resultBG);
         tenDraw._light = MakeImage("Flash", ui);
         tenDraw._light.color = new Color(1, 1, 1, 0);
         tenDraw.tenFinalResult = MakeSound("Summary", "Scene/Summary", ui, false);
@@ -210,9 +209,10 @@ public static class Host
             Image image = o.GetComponent<Image>();
             AudioSource sound = o.GetComponent<AudioSource>();
             Vector3 p = o.transform.position;
-            if (Shown(o) && text != null)
+            bool shown = Shown(o);
+            if (shown && text != null)
                 shows.Add(text.text?.Replace("\n", " "));
-            if (Shown(o) && image != null)
+            if (shown && image != null)
             {
                 Color c = image.color;
                 shows.Add(image.sprite == null ? "no sprite" : "sprite " + image.sprite.name);
