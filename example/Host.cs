@@ -197,8 +197,8 @@ public static class Host
         return "(" + string.Join(", ", values.Select(v => v.ToString("0.##", CultureInfo.InvariantCulture))) + ")";
     }
 
-    /// <summary>Each object on screen with its text, sprite, colour where not white and place where
-    /// not the origin, and each sound with its clip and whether it plays.</summary>
+    /// <summary>Each object on screen with its text, sprite, colour where not white, and place and
+    /// turn where not zero, and each sound with its clip and whether it plays.</summary>
     public static string Screen()
     {
         StringBuilder screen = new StringBuilder("[" + SceneManager.GetActiveScene().name + "]\n");
@@ -209,6 +209,7 @@ public static class Host
             Image image = o.GetComponent<Image>();
             AudioSource sound = o.GetComponent<AudioSource>();
             Vector3 p = o.transform.position;
+            Vector3 r = o.transform.eulerAngles;
             bool shown = Shown(o);
             if (shown && text != null)
                 shows.Add(text.text?.Replace("\n", " "));
@@ -220,6 +221,8 @@ public static class Host
                     shows.Add("colour " + Format(c.r, c.g, c.b, c.a));
                 if (p.x != 0 || p.y != 0 || p.z != 0)
                     shows.Add("at " + Format(p.x, p.y, p.z));
+                if (r.x != 0 || r.y != 0 || r.z != 0)
+                    shows.Add("turned " + Format(r.x, r.y, r.z));
             }
             if (sound != null)
                 shows.Add("sound " + (sound.clip == null ? "none" : sound.clip.name) + (sound.isPlaying ? " playing" : " stopped"));

@@ -6,7 +6,7 @@ using Xunit;
 
 public class DrawTests
 {
-    static void OpenMain(int jade)
+    internal static void OpenMain(int jade)
     {
         GachaDraw.jade = jade;
         GachaDraw.totalTime = GachaDraw.total6 = GachaDraw.total5 = GachaDraw.total4 = GachaDraw.total3 = 0;
@@ -15,7 +15,7 @@ public class DrawTests
         Engine.Frame(1f / 60);
     }
 
-    static int[] Totals()
+    internal static int[] Totals()
     {
         return new[] { GachaDraw.total3, GachaDraw.total4, GachaDraw.total5, GachaDraw.total6 };
     }
