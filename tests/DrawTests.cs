@@ -10,9 +10,7 @@ public class DrawTests
     {
         GachaDraw.jade = jade;
         GachaDraw.totalTime = GachaDraw.total6 = GachaDraw.total5 = GachaDraw.total4 = GachaDraw.total3 = 0;
-        Host.RegisterScenes();
-        Host.Load(1);
-        Engine.Frame(1f / 60);
+        TitleTests.Open(1);
     }
 
     internal static int[] Totals()
@@ -23,6 +21,15 @@ public class DrawTests
     static AudioSource Voice()
     {
         return Host.gachaDraw.audioManager.GetComponent<AudioSource>();
+    }
+
+    /// <summary>Counts by stars of 10,000 draws: 2% six stars, 8% five stars, 50% four stars, 40% three stars.</summary>
+    internal static void AssertShares(int[] counts)
+    {
+        Assert.InRange(counts[6], 150, 250);
+        Assert.InRange(counts[5], 700, 900);
+        Assert.InRange(counts[4], 4800, 5200);
+        Assert.InRange(counts[3], 3800, 4200);
     }
 
     /// <summary>Draws once and returns the stars of the rarity whose count went up.</summary>
@@ -107,11 +114,7 @@ public class DrawTests
             Assert.Equal("rarity_" + (stars - 1), Host.gachaDraw.star.sprite.name);
             Assert.Equal(Voice().clip.name, Host.gachaDraw.operatorName.text);
         }
-        // 2% six stars, 8% five stars, 50% four stars, 40% three stars.
-        Assert.InRange(counts[6], 150, 250);
-        Assert.InRange(counts[5], 700, 900);
-        Assert.InRange(counts[4], 4800, 5200);
-        Assert.InRange(counts[3], 3800, 4200);
+        AssertShares(counts);
         Assert.Equal(10000, GachaDraw.totalTime);
         Assert.Equal(GachaDraw.totalTime, Totals().Sum());
         Assert.Equal(0, GachaDraw.jade);

@@ -194,18 +194,15 @@ public class TenDrawTests
             Host.Word("skip");
             for (int i = 0; i < 10; i++)
             {
-                counts[Stars(i)]++;
+                int stars = Stars(i);
+                counts[stars]++;
                 Assert.Contains(Ten.tenResults_Icon[i].sprite.name, EnglishIcons.Values);
                 Assert.NotNull(Ten.tenResults_Pic[i].sprite);
-                Assert.Equal(LightColours[Stars(i)], Ten.tenResults_Light[i * 4 + 3].color);
+                Assert.Equal(LightColours[stars], Ten.tenResults_Light[i * 4 + 3].color);
             }
             Host.Word("close");
         }
-        // 2% six stars, 8% five stars, 50% four stars, 40% three stars.
-        Assert.InRange(counts[6], 150, 250);
-        Assert.InRange(counts[5], 700, 900);
-        Assert.InRange(counts[4], 4800, 5200);
-        Assert.InRange(counts[3], 3800, 4200);
+        DrawTests.AssertShares(counts);
         Assert.Equal(counts.Skip(3), DrawTests.Totals());
         Assert.Equal(10000, GachaDraw.totalTime);
         Assert.Equal(0, GachaDraw.jade);

@@ -10,7 +10,7 @@ public class TitleTests
         return Engine.Objects.First(o => o.name == name).GetComponent<AudioSource>();
     }
 
-    static void Open(int scene)
+    internal static void Open(int scene)
     {
         Host.RegisterScenes();
         Host.Load(scene);
