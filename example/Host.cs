@@ -157,8 +157,8 @@ public static class Host
         }
         clicks["draw"] = gachaDraw.DrawOnce;
         clicks["ten"] = () => { drawTenButton.TenDraw(); tenDraw.Init(); };
-        // Once clicked, the book slides off screen to (-1000, 0, 0).
-        if (Shown(tenDraw.book.gameObject) && tenDraw.book.localPosition.x > -1000)
+        // Once clicked, the book slides off screen to (-1000, 0, 0); the summary covers it.
+        if (Shown(tenDraw.book.gameObject) && tenDraw.book.localPosition.x > -1000 && !tenDraw.tenFinalResult.activeSelf)
             clicks["book"] = tenDraw.ClickBook;
         if (Shown(tenDraw.any) && !tenDraw.tenFinalResult.activeSelf)
             clicks["next"] = tenDraw.ShowRes;

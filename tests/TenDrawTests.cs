@@ -125,6 +125,7 @@ public class TenDrawTests
         Assert.Equal(new Color(0, 0, 0, 0), Ten.bg.color);
         Assert.Equal(0, Ten._light.color.a);
         Assert.False(Ten.skipButton.activeSelf);
+        Assert.DoesNotContain("book", Host.Words().Split(' '));
         Assert.Equal(revealed.Select(r => r.Name), Ten.tenResults_Pic.Select(p => p.sprite.name));
         Assert.Equal(revealed.Select(r => EnglishIcons[r.Icon]), Ten.tenResults_Icon.Select(p => p.sprite.name));
         Assert.Equal(Enumerable.Range(0, 40).Select(l => LightColours[Stars(l / 4)]), Ten.tenResults_Light.Select(l => l.color));
