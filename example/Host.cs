@@ -157,10 +157,12 @@ public static class Host
         }
         clicks["draw"] = gachaDraw.DrawOnce;
         clicks["ten"] = () => { drawTenButton.TenDraw(); tenDraw.Init(); };
-        // Once clicked, the book slides off screen to (-1000, 0, 0); the summary covers it.
-        if (Shown(tenDraw.book.gameObject) && tenDraw.book.localPosition.x > -1000 && !tenDraw.tenFinalResult.activeSelf)
+        // The summary covers the book and the star screen.
+        bool summary = tenDraw.tenFinalResult.activeSelf;
+        // Once clicked, the book slides off screen to (-1000, 0, 0).
+        if (Shown(tenDraw.book.gameObject) && tenDraw.book.localPosition.x > -1000 && !summary)
             clicks["book"] = tenDraw.ClickBook;
-        if (Shown(tenDraw.any) && !tenDraw.tenFinalResult.activeSelf)
+        if (Shown(tenDraw.any) && !summary)
             clicks["next"] = tenDraw.ShowRes;
         if (Shown(tenDraw.skipButton))
             clicks["skip"] = tenDraw.Skip;
