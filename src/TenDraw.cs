@@ -517,6 +517,8 @@ public class TenDraw : MonoBehaviour
     {
         //关闭当前协程运行
         StopAllCoroutines();
+        // The book and cards stop where they are, so FixedUpdate starts no reveal behind the summary.
+        startMoving = false;
         //关闭特定的音效
         audioManager.GetComponent<AudioSource>().Stop();
         audio_ShowRes.GetComponent<AudioSource>().Stop();

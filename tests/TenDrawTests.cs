@@ -153,6 +153,18 @@ public class TenDrawTests
     }
 
     [Fact]
+    public void SkipWhileTheCardsFlyStartsNoRevealOverTheSummary()
+    {
+        Roll();
+        Host.Run(0.1f);
+        Assert.True(Host.Word("skip"));
+        Host.Run(10);
+        Assert.False(Ten.any.activeSelf);
+        Assert.Equal(new Color(0, 0, 0, 0), Ten.bg.color);
+        Assert.False(Sound(Ten.audio_ShowRes).isPlaying);
+    }
+
+    [Fact]
     public void EachNewTenDrawStartsFromOnePileAndRevealsItsFirstCard()
     {
         Roll(18000);
