@@ -498,8 +498,7 @@ public class TenDraw : MonoBehaviour
         resultBG.SetActive(true);
         // Voice clips are found by the character's name, so a file must match each pool name
         // exactly.
-        audioManager.GetComponent<AudioSource>().clip =
-            (Resources.Load<AudioClip>("Voice/" + finalDraw[nowShowing]));
+        audioManager.GetComponent<AudioSource>().clip = Resources.Load<AudioClip>("Voice/" + finalDraw[nowShowing]);
         audioManager.GetComponent<AudioSource>().Play();
         // The same one-below offset as the star screen applies here: a five-star loads rarity_4.
         operatorStar.sprite = Resources.Load<Sprite>("Star/rarity_" + (starNum[nowShowing] - 1));
